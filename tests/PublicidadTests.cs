@@ -3,7 +3,7 @@ using System.IO;
 using System.Reflection;
 using Xunit;
 
-// The four share the console and the components' static flags, so they stay in one class, which
+// The four share the console, so they stay in one class, which
 // xunit runs one test after another. Each loads scenes through the example, as the program does.
 public class PublicidadTests
 {
